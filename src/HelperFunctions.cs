@@ -12,13 +12,10 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using AutoUpdaterDotNET;
 using LordeVan.RapidShip.srCXTWCF;
-using LordeVan.Utilities.Extension;
-using LordeVan.Utilities.General;
 using LordeVan.Utilities.Unmanaged;
 using LordeVan.Utilities.Web;
 using Microsoft.VisualBasic;
 using Newtonsoft.Json;
-using LordeVan.SOAPReturn;
 using System.Net;
 using UserProfile = LordeVan.RapidShip.srCXTWCF.UserProfile;
 

@@ -6,16 +6,12 @@ using System.ServiceModel;
 using System.Timers;
 using System.Windows.Forms;
 using System.Xml;
-using LordeVan.RapidShip.Forms;
 using LordeVan.RapidShip.Properties;
 using LordeVan.RapidShip.srCXTWCF;
-using LordeVan.UI.Controls;
-using CxtUtilities;
 using System.IO;
 using System.Linq.Expressions;
 using System.Security.Policy;
 using System.Xml.Serialization;
-using log4net;
 namespace LordeVan.RapidShip
 {
     public partial class MainForm : RapidShipForm

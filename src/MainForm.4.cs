@@ -4,15 +4,9 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using log4net;
 
 using LidorSystems.IntegralUI;
 
-using LordeVan.RapidShip.SYRADEXCommon;
-using LordeVan.RapidShip.CarrierAPI;
-using LordeVan.RapidShip.DataBinding;
-using LordeVan.RapidShip.HelperClasses;
-using LordeVan.RapidShip.Options;
 using LordeVan.RapidShip.Properties;
 
 namespace LordeVan.RapidShip

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using LidorSystems.IntegralUI;
 
 namespace LordeVan.RapidShip
 {

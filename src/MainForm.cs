@@ -11,16 +11,252 @@ using Newtonsoft.Json;
 using LordeVan.RapidShip.srCXTWCF;
 using LordeVan.RapidShip.Properties;
 using LidorSystems.IntegralUI;
-using LidorSystems.IntegralUI.Containers;
 using Microsoft.Win32;
 using Unclassified.Drawing;
-using LordeVan.Utilities;
-using LordeVan.General;
 using Newtonsoft.Json.Serialization;
 namespace LordeVan.RapidShip
 {
     public partial class MainForm : RapidShipForm
     {
+        #region Members
+        private const string PARCEL_TYPE_NONE = "(none)";
+
+        /// <summary>
+        /// Positions in the result array of bwPlaceOrder_DoWork.
+        /// </summary>
+        private enum LAST_PLACE_ORDER_RESPONSE
+        {
+            ORDER_RESPONSE = 0,
+            ORDER_LABEL = 1,
+            ADDRESS = 2,
+            ADD_ORIGIN = 3,
+            ADD_DESTINATION = 4
+        }
+
+        /// <summary>
+        /// Columns of the parcels grid.
+        /// </summary>
+        private enum TEMPLATE_PARCELS_GRID
+        {
+            PARCEL_TYPE = 0,
+            BARCODE = 1,
+            WEIGHT = 2
+        }
+
+        private delegate void dgPlaceOrderDoWorkUpdateUI();
+        private delegate void processBarcodeMasterDelegate();
+
+        private UserSession session;
+        public UserProfile CurrentProfile;
+        internal ReportGenerator ShippingLabelMaker;
+        private OrderResponse oRes;
+        private string LastErrorMessage = string.Empty;
+        private int PlacingOrderCount = 0;
+        private bool OrderCompleted = false;
+        private bool _RequiredFieldsDirty = false;
+        private bool bShowClearForm = true;
+        private string WelcomeMessage = string.Empty;
+        private Image UserLogo;
+        private List<Control> requiredControls = new List<Control>();
+        private string currentOrigin = string.Empty;
+        private string currentDestination = string.Empty;
+        private string currentTemplateOrigin = string.Empty;
+        private string currentTemplateDestination = string.Empty;
+        private LidorSystems.IntegralUI.Containers.TabControl currentTabControl;
+        private EventHandler templateFormChangedHandler;
+        private EventHandler cbOrderTemplateIndexChangedHandler;
+        private EventHandler lbxTemplatesIndexChangedHandler;
+        private System.Xml.XmlDocument UnitedStatesStatesPostalCodes;
+        private System.Xml.XmlDocument CanadaProvincesPostalCodes;
+
+        internal UserProfile Profile { get { return CurrentProfile; } }
+        internal ComboBox Account { get { return cbAccount; } }
+        internal DataGridView Parcels { get { return dgParcels; } }
+        internal TextBox TotalWeight { get { return txtTotalWeight; } }
+        internal TextBox TotalParcels { get { return txtTotalParcels; } }
+        internal ComboBox PrintLabel { get { return cbPrintLabel; } }
+        internal ComboBox OriginCountry { get { return cbOriginCountry; } }
+        internal ComboBox DestinationCountry { get { return cbDestinationCountry; } }
+        internal ComboBox TemplateOriginCountry { get { return cbTemplateOriginCountry; } }
+        internal ComboBox TemplateDestinationCountry { get { return cbTemplateDestinationCountry; } }
+        #endregion
+
+        public MainForm(UserSession session)
+        {
+            InitializeComponent();
+
+            this.session = session;
+            CurrentProfile = session.profile;
+            ShippingLabelMaker = session.GetReportGenerator();
+
+            templateFormChangedHandler = template_FormChanged;
+            cbOrderTemplateIndexChangedHandler = cbOrderTemplate_SelectedIndexChanged;
+            lbxTemplatesIndexChangedHandler = lbxTemplates_SelectedIndexChanged;
+
+            UnitedStatesStatesPostalCodes = LoadPostalCodes(Properties.Resources.UnitedStates_StatesPostalCodes, true);
+            CanadaProvincesPostalCodes = LoadPostalCodes(Properties.Resources.Canada_ProvincesPostalCodes, false);
+        }
+
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            string sMethodName = "MainForm_Load";
+
+            try
+            {
+                HelperFunctions.LoadCountries(this);
+                LoadCustomerAccounts();
+                addresses = session.GetAddresses(CurrentProfile.UseConsolidatedAddresses);
+                LoadAddressLookup();
+                HelperFunctions.LoadUsersShippingLabels(this);
+
+                cbServiceType.DataSource = CurrentProfile.ServiceTypes;
+                cbTemplateServiceType.DataSource = CurrentProfile.ServiceTypes.ToList();
+                cbServiceType.SelectedIndex = -1;
+                cbTemplateServiceType.SelectedIndex = -1;
+
+                LoadMessagesTab();
+                cbxShowRequiredFields.Checked = Settings.Default.HightlightingEnabled;
+                LoadFieldSpecifications();
+
+                // Wired only now: binding the accounts above changes the selection too.
+                cbAccount.SelectedIndexChanged += cbAccount_SelectedIndexChanged;
+            }
+            catch (Exception ex)
+            {
+                Logging.Log(sMethodName, ex, Logging.LOGLEVEL.ERROR);
+                HelperFunctions.ConnectionFailure(this, ex);
+            }
+        }
+
+        /// <summary>
+        /// Builds the table getStateProvinceFromPostalCode searches from a resource text. A US line
+        /// is a state and its ZIP code ranges ("GA  30 -  1 - 399, 31 - 39, 398"); a Canadian line
+        /// starts with a province when it has one and lists postal code prefixes.
+        /// </summary>
+        private static System.Xml.XmlDocument LoadPostalCodes(string text, bool zipCodeRanges)
+        {
+            string[] provinces = { "AB", "BC", "MB", "NB", "NL", "NS", "NT", "NU", "ON", "PE", "QC", "SK", "YT" };
+            System.Xml.XmlDocument document = new System.Xml.XmlDocument();
+            System.Xml.XmlElement codes = null;
+            document.AppendChild(document.CreateElement("StateProvinces"));
+
+            foreach (string line in text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                List<string> tokens = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).ToList();
+                if (tokens.Count > 0 && (zipCodeRanges || provinces.Contains(tokens[0])))
+                {
+                    System.Xml.XmlElement state = document.CreateElement("StateProvince");
+                    state.SetAttribute("StateProvince", tokens[0]);
+                    codes = document.CreateElement("PostalCodes");
+                    state.AppendChild(codes);
+                    document.DocumentElement.AppendChild(state);
+                    tokens.RemoveAt(0);
+                }
+
+                if (zipCodeRanges)
+                {
+                    tokens = ExpandZipCodeRanges(string.Join(" ", tokens)).ToList();
+                }
+
+                foreach (string token in tokens.Where(t => codes != null))
+                {
+                    System.Xml.XmlElement code = document.CreateElement("PostalCode");
+                    code.SetAttribute("PostalCode", token);
+                    codes.AppendChild(code);
+                }
+            }
+
+            return document;
+        }
+
+        /// <summary>
+        /// "36 - 1 - 699" is 36001 to 36699, "31 - 39" is 31000 to 39999, "398" is 39800 to 39899
+        /// and "96941 - 96944" is those four codes.
+        /// </summary>
+        private static IEnumerable<string> ExpandZipCodeRanges(string ranges)
+        {
+            foreach (string range in ranges.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] parts = range.Split('-').Select(p => p.Trim()).ToArray();
+                int[] n = parts.Select(p => Convert.ToInt32(p)).ToArray();
+                int from, to;
+
+                if (n.Length == 3)
+                {
+                    from = n[0] * 1000 + n[1];
+                    to = n[0] * 1000 + n[2];
+                }
+                else if (parts[0].Length == 5)
+                {
+                    from = n[0];
+                    to = n[n.Length - 1];
+                }
+                else if (parts[0].Length == 3)
+                {
+                    from = n[0] * 100 + (n.Length == 2 && n[1] < 100 ? n[1] : 0);
+                    to = (n.Length == 2 && n[1] >= 100 ? n[1] : n[0]) * 100 + 99;
+                }
+                else
+                {
+                    from = n[0] * 1000;
+                    to = n[n.Length - 1] * 1000 + 999;
+                }
+
+                for (int zip = from; zip <= to; zip++)
+                {
+                    yield return zip.ToString("D5");
+                }
+            }
+        }
+
+        /// <summary>
+        /// A required control lost its focus (or the refresh button was clicked): the fields are
+        /// checked again. Only the refresh button asks the server for a new quote; a changed field
+        /// locks the quote it had.
+        /// </summary>
+        private void RefreshOrderTypes(object sender, EventArgs e)
+        {
+            if (sender == btnRefreshOrderTypes)
+            {
+                OrderCompleted = false;
+            }
+            else if (!_RequiredFieldsDirty)
+            {
+                return;
+            }
+
+            _RequiredFieldsDirty = false;
+            CheckTicketStatusAndLoadOrderTypes();
+        }
+
+        private void RequiredControl_TextChanged(object sender, EventArgs e)
+        {
+            _RequiredFieldsDirty = true;
+        }
+
+        private void cbAccount_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string sMethodName = "cbAccount_SelectedIndexChanged";
+
+            try
+            {
+                if (HelperFunctions.CheckParcelTypes(this))
+                {
+                    HelperFunctions.LoadParcelTypes(this);
+                }
+                LoadFieldSpecifications();
+            }
+            catch (Exception ex)
+            {
+                Logging.Log(sMethodName, ex, Logging.LOGLEVEL.ERROR);
+            }
+        }
+
+        private void dgOrderTypes_EnabledChanged(object sender, EventArgs e)
+        {
+            HelperFunctions.gridEnabledChanged(dgOrderTypes);
+        }
+
         void btnPlaceOrder_Click(object sender, EventArgs e)
         {
             string sMethodName = "btnPlaceOrder_Click";

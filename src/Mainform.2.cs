@@ -18,17 +18,8 @@ using System.Drawing.Printing;
 using System.Windows.Forms.Design;
 using System.ServiceModel.Description;
 
-using IntegralUI.Containers;
-using AU = AutoUpdaterDotNET;
 
-using LordeVan.WinFormsTools.ExtendingWinForms;
-using LordeVan.Utilities.Locations;
-using LordeVan.Authentication;
-using LordeVan.BrowserEmulationHelper;
-using LordeVan.WindowsUserSettingsEngine;
-using LordeVan.RapidShip.Helpers;
 using System.Reflection;
-using LordeVan.Utilities.General;
 using Newtonsoft.Json.Linq;
 
 namespace LordeVan.RapidShip
@@ -397,7 +388,7 @@ namespace LordeVan.RapidShip
                 lstCustomers.Insert(0, primary);
 
                 string strDefault = Properties.Settings.Default.DefaultParcel;
-                cbDefaultParcelType.DataSource = HelperFunctions.getParcelTypes(primary, PARCEL_TYPE_NONE);
+                cbDefaultParcelType.DataSource = HelperFunctions.getParcelTypes(primary, new[] { PARCEL_TYPE_NONE });
                 // FindStringExact returns -1 when the saved default parcel is not in the list.
                 // Math.Max then falls back to the first entry.
                 cbDefaultParcelType.SelectedIndex = Math.Max(cbDefaultParcelType.FindStringExact(strDefault), 0);
@@ -675,8 +666,8 @@ namespace LordeVan.RapidShip
 
                 // Credentials are taken from the WCF client that is already authenticated, so the
                 // request uses the same login as the session.
-                orderRequest.UserID = HelperFunctions.cxtWcfClient.ClientCredentials.UserName.UserName;
-                orderRequest.Password = HelperFunctions.cxtWcfClient.ClientCredentials.UserName.Password;
+                orderRequest.UserID = HelperFunctions.syradexWcfClient.ClientCredentials.UserName.UserName;
+                orderRequest.Password = HelperFunctions.syradexWcfClient.ClientCredentials.UserName.Password;
 
                 orderRequest.ParcelInfo.PickUpTime = "";
                 orderRequest.ParcelInfo.RequestOrderType = "";

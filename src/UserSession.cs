@@ -10,9 +10,7 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 
-using LordeVan.Utilities;
 using LordeVan.RapidShip.srCXTWCF;
-using LordeVan.Utilities.General;
 
 namespace LordeVan.RapidShip
 {

@@ -49,6 +49,27 @@ namespace ADODB
         adOpenStreamAsync = 1,
         adOpenStreamFromRecord = 4
     }
+
+    [System.Runtime.InteropServices.Guid("0000051B-0000-0010-8000-00AA006D2EA4")]
+    [System.Runtime.InteropServices.TypeIdentifier("ef53050b-882e-4776-b643-eda472e8e3f2", "ADODB.CursorTypeEnum")]
+    public enum CursorTypeEnum
+    {
+        adOpenUnspecified = -1
+    }
+
+    [System.Runtime.InteropServices.Guid("0000051D-0000-0010-8000-00AA006D2EA4")]
+    [System.Runtime.InteropServices.TypeIdentifier("ef53050b-882e-4776-b643-eda472e8e3f2", "ADODB.LockTypeEnum")]
+    public enum LockTypeEnum
+    {
+        adLockUnspecified = -1
+    }
+
+    [System.Runtime.InteropServices.Guid("00000521-0000-0010-8000-00AA006D2EA4")]
+    [System.Runtime.InteropServices.TypeIdentifier("ef53050b-882e-4776-b643-eda472e8e3f2", "ADODB.ConnectModeEnum")]
+    public enum ConnectModeEnum
+    {
+        adModeUnknown = 0
+    }
     
     /// <summary>
     /// Only members actually used are declared; an embedded interface keeps its vtable slots by
@@ -86,6 +107,42 @@ namespace ADODB
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1022)]
         void Open([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Source, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object ActiveConnection, [System.Runtime.InteropServices.In] CursorTypeEnum CursorType = CursorTypeEnum.adOpenUnspecified, [System.Runtime.InteropServices.In] LockTypeEnum LockType = LockTypeEnum.adLockUnspecified, [System.Runtime.InteropServices.In] int Options = -1);
+    }
+
+    /// <summary>
+    /// The coclass interface shares _Recordset's Guid; CoClass(object) is how embedded interop
+    /// marks it, since the RecordsetClass type itself is not embedded.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport]
+    [System.Reflection.DefaultMember("Fields")]
+    [System.Runtime.InteropServices.CoClass(typeof(object))]
+    [System.Runtime.InteropServices.Guid("00000556-0000-0010-8000-00AA006D2EA4")]
+    [System.Runtime.InteropServices.TypeIdentifier]
+    public interface Recordset : _Recordset
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("0000054F-0000-0010-8000-00AA006D2EA4")]
+    [System.Runtime.InteropServices.TypeIdentifier]
+    public interface Recordset20
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("00000564-0000-0010-8000-00AA006D2EA4")]
+    [System.Runtime.InteropServices.TypeIdentifier]
+    public interface Fields
+    {
+        [System.Runtime.InteropServices.DispId(1610743808)]
+        int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1610743808)]get; }
+
+        /// <summary>
+        /// Looks a field up by name or ordinal and gives its value, so the exporter reads a
+        /// column as rs.Fields["Name"].
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(0)]
+        object this[[System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Index] { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(0)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]get; }
     }
 
     [System.Runtime.InteropServices.ComImport]
