@@ -105,6 +105,7 @@ namespace LordeVan.RapidShip
             {
                 HelperFunctions.LoadCountries(this);
                 LoadCustomerAccounts();
+                HelperFunctions.LoadParcelTypes(this);
                 addresses = session.GetAddresses(CurrentProfile.UseConsolidatedAddresses);
                 LoadAddressLookup();
                 HelperFunctions.LoadUsersShippingLabels(this);
