@@ -434,6 +434,7 @@ namespace LordeVan.RapidShip
             EndpointAddress endpoint = new EndpointAddress(new Uri(URL));
 
             syradexWcfClient = new CXTWCFClient(binding, endpoint);
+            syradexWcfClient.Endpoint.Behaviors.Add(new SynchronousCallBehavior());
 
             syradexWcfClient.ClientCredentials.UserName.UserName = userName;
             syradexWcfClient.ClientCredentials.UserName.Password = passWord;
