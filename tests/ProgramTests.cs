@@ -1,0 +1,75 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using LordeVan.RapidShip.srCXTWCF;
+using Xunit;
+
+namespace LordeVan.RapidShip.Tests
+{
+    [Collection("order server")]
+    public class ProgramTests
+    {
+        private readonly OrderServerFixture server;
+
+        public ProgramTests(OrderServerFixture server)
+        {
+            this.server = server;
+        }
+
+        [Fact]
+        public void SignInGivesAnApprovedProfileAndTheUsersCustomers()
+        {
+            UserProfile profile;
+
+            Assert.True(HelperFunctions.loginUser(OrderServerFixture.SERVER, "demo", "demo123", out profile));
+
+            Assert.True(profile.Approved);
+            Assert.False(string.IsNullOrEmpty(HelperFunctions.token));
+            Assert.Equal(2, new UserSession("demo", "demo123", OrderServerFixture.SERVER, profile).GetCustomers().Count);
+        }
+
+        [Fact]
+        public void MainWindowFillsAccountsCountriesLabelsAndAddressBook()
+        {
+            using (MainForm form = new MainForm(server.Session))
+            {
+                form.Show();
+
+                ComboBox account = Find<ComboBox>(form, "cbAccount");
+                Assert.Equal(server.Session.profile.PrimaryCustomerID, ((Customer1)account.Items[0]).CustomerID);
+                Assert.Equal(2, account.Items.Count);
+                Assert.Equal("United States", Find<ComboBox>(form, "cbOriginCountry").Text);
+                ComboBox labels = Find<ComboBox>(form, "cbPrintLabel");
+                Assert.Equal(ReportGenerator.NO_LABEL, labels.Text);
+                Assert.Equal(5, labels.Items.Count);
+                Assert.Equal(server.Session.GetAddresses(false).Count, Find<TextBox>(form, "txtOriginSmartSearch").AutoCompleteCustomSource.Count);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void PlacedOrderGetsAPdfShippingLabel()
+        {
+            OrderSelectedResponse placed = (OrderSelectedResponse)server.Session.PlaceOrder(new OrderRequest
+            {
+                CustID = "5001",
+                ParcelInfo = new OrderRequestParcelInfo { Pieces = "2", TotalWeight = "7", RequestServiceType = "1", RequestOrderType = "10" },
+                Destination = new OrderRequestDestination { Address = new OrderRequestDestinationAddress { AddressTitle = "Peachtree Dental", City = "Atlanta" } }
+            });
+            ReportGenerator generator = server.Session.GetReportGenerator();
+            ShippingLabelRow label = generator.GetAllShippingLabels().First(l => l.IsLocal);
+
+            string pdf = File.ReadAllText(generator.GenerateShippingLabel(label, Convert.ToInt32(placed.OrderID)));
+
+            Assert.StartsWith("%PDF", pdf);
+            Assert.Contains(placed.OrderID, pdf);
+            Assert.Contains("Peachtree Dental", pdf);
+        }
+
+        internal static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+    }
+}
