@@ -59,8 +59,10 @@ namespace LordeVan.RapidShip.Tests
 
         public void Dispose()
         {
-            server.Kill();
-            server.WaitForExit();
+            if (!server.HasExited)
+            {
+                server.Kill();
+            }
         }
     }
 
