@@ -561,7 +561,7 @@ namespace LordeVan.RapidShip
             return isValidDateTime;
         }
 
-        private static T MakeSoapRequest<T>(Func<T> function)
+        internal static T MakeSoapRequest<T>(Func<T> function)
         {
             using (new OperationContextScope(syradexWcfClient.InnerChannel))
             {

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 
-using System.ServiceModel;
-using System.ServiceModel.Channels;
-
 using Microsoft.VisualBasic;
 using LordeVan.RapidShip.srCXTWCF;
 
@@ -52,7 +49,7 @@ namespace LordeVan.RapidShip
 
             try
             {
-                labels.AddRange(CallServer(() => HelperFunctions.syradexWcfClient.ShippingLabel_GetShippingLabels(userName)));
+                labels.AddRange(HelperFunctions.MakeSoapRequest(() => HelperFunctions.syradexWcfClient.ShippingLabel_GetShippingLabels(userName)));
             }
             catch (Exception ex)
             {
@@ -74,13 +71,13 @@ namespace LordeVan.RapidShip
 
             try
             {
-                byte[] labelData = CallServer(() => HelperFunctions.syradexWcfClient.ShippingLabel_GetOrderRPXInfo(orderId.ToString(), row.ProcedureID.ToString()));
+                byte[] labelData = HelperFunctions.MakeSoapRequest(() => HelperFunctions.syradexWcfClient.ShippingLabel_GetOrderRPXInfo(orderId.ToString(), row.ProcedureID.ToString()));
 
                 string layout;
                 if (row.IsLocal)
                     layout = Encoding.UTF8.GetString(row.ReportID == LOCAL_4X4_LABEL ? Properties.Resources.RPX_4x4_shipping_label : Properties.Resources.RPX_4x6_shipping_label);
                 else
-                    layout = CallServer(() => HelperFunctions.syradexWcfClient.ShippingLabel_GetRPX(row.ReportID.ToString()));
+                    layout = HelperFunctions.MakeSoapRequest(() => HelperFunctions.syradexWcfClient.ShippingLabel_GetRPX(row.ReportID.ToString()));
 
                 ADODB._Stream stream = (ADODB._Stream)Interaction.CreateObject("ADODB.Stream");
                 stream.Type = ADODB.StreamTypeEnum.adTypeBinary;
@@ -104,26 +101,6 @@ namespace LordeVan.RapidShip
             }
 
             return fileName;
-        }
-
-        /// <summary>
-        /// Makes one server call with the shared token in its header.
-        /// </summary>
-        private static T CallServer<T>(Func<T> call)
-        {
-            using (OperationContextScope scope = new OperationContextScope((IContextChannel)
-               HelperFunctions.syradexWcfClient.InnerChannel))
-            {
-                // Add a HTTP Header to an outgoing request
-                HttpRequestMessageProperty httpRequestProperty = new HttpRequestMessageProperty();
-                httpRequestProperty.Headers.Add("Authorization", "Token " + HelperFunctions.token);
-                httpRequestProperty.Headers.Add("CallingApplication", "Rapidship Client");
-
-                // Add the outgoing message header
-                OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
-
-                return call();
-            }
         }
     }
 }
