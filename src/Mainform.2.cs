@@ -218,6 +218,7 @@ namespace LordeVan.RapidShip
             }
 
             WelcomeMessage = message;
+            wbWelcomeMessage.DocumentText = WelcomeMessage;
 
             // The current images are cleared only when the service returned a logo. Otherwise
             // whatever is shown stays.
