@@ -97,6 +97,8 @@ namespace LordeVan.RapidShip
                 this.Left = left;
                 this.Width = width;
                 this.Height = height;
+                // Mono centres a CenterScreen form after OnLoad, which would undo the stored position.
+                this.StartPosition = FormStartPosition.Manual;
             }
         }
 
