@@ -105,5 +105,65 @@ namespace LordeVan.RapidShip.Tests
             }
             Assert.True(File.Exists(Logging.configFileName));
         }
+
+        [Fact]
+        public void SignInFailuresAreToldApart()
+        {
+            try
+            {
+                // loginUser picks its message from these: the fault text, the approval flag, and
+                // an endpoint that is not there on https and then on http.
+                Exception wrong = Assert.ThrowsAny<Exception>(() => HelperFunctions.attemptLogin("http://" + OrderServerFixture.SERVER, "demo", "wrong"));
+                Assert.Contains("The username or password is not valid", wrong.Message);
+                Assert.False(HelperFunctions.attemptLogin("http://" + OrderServerFixture.SERVER, "pending", "pending123").Approved);
+                Assert.Throws<EndpointNotFoundException>(() => HelperFunctions.attemptLogin("https://localhost:81/soap", "demo", "demo123"));
+                Exception silent = Assert.Throws<EndpointNotFoundException>(() => HelperFunctions.attemptLogin("http://localhost:81/soap", "demo", "demo123"));
+                Assert.DoesNotContain("Unauthorized", silent.Message + silent.InnerException);
+                Assert.DoesNotContain("Forbidden", silent.Message + silent.InnerException);
+            }
+            finally
+            {
+                UserProfile profile;
+                Assert.True(HelperFunctions.loginUser(OrderServerFixture.SERVER, "demo", "demo123", out profile));
+            }
+        }
+
+        [Fact]
+        public void SignInWindowReopensWhereItWasLeft()
+        {
+            using (LoginForm form = new LoginForm())
+            {
+                form.Show();
+                form.Location = new Point(30, 40);
+                form.Close();
+            }
+            Settings.Default.Reload();
+
+            using (LoginForm form = new LoginForm())
+            {
+                form.Show();
+                Assert.Equal(new Point(30, 40), form.Location);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void BoundsThatDoNotFitOnTheScreenAreNotRestored()
+        {
+            using (LoginForm form = new LoginForm())
+            {
+                form.Show();
+                form.Width = Screen.PrimaryScreen.Bounds.Width + 100;
+                form.Close();
+            }
+            Settings.Default.Reload();
+
+            using (LoginForm form = new LoginForm())
+            {
+                form.Show();
+                Assert.True(Screen.PrimaryScreen.Bounds.Contains(form.Bounds));
+                form.Close();
+            }
+        }
     }
 }
