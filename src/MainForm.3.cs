@@ -105,7 +105,6 @@ namespace LordeVan.RapidShip
             BindTemplatesToControls();
             cbOrderTemplate.SelectedIndex = i1;
             lbxTemplates.SelectedIndex = i2;
-            ClearTemplateFormData();
             _TemplateFieldsDirty = false;
         }
 
