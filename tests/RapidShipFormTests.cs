@@ -39,15 +39,15 @@ namespace LordeVan.RapidShip.Tests
         [Fact]
         public void SettingsNotAssignedInThisRunKeepTheirValuesWhenSaved()
         {
-            System.Environment.SetEnvironmentVariable("XDG_DATA_HOME", TestFolders.Create());
             Settings.Default.Reload();
+            Color highlighting = Settings.Default.HighlightingColor;
 
             Settings.Default.DefaultParcel = "Box";
             Settings.Default.Save();
             Settings.Default.Reload();
 
             Assert.Equal("Box", Settings.Default.DefaultParcel);
-            Assert.Equal(Color.FromArgb(255, 255, 192).ToArgb(), Settings.Default.HighlightingColor.ToArgb());
+            Assert.Equal(highlighting.ToArgb(), Settings.Default.HighlightingColor.ToArgb());
         }
     }
 }
