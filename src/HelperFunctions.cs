@@ -289,6 +289,9 @@ namespace LordeVan.RapidShip
                 Customer1 customer = (Customer1)owner.Account.Items[owner.Account.SelectedIndex];
                 string[] parcelstrings = getParcelTypes(customer);
 
+                // The grid's new row takes its list from the column: Mono raises no RowsAdded for it.
+                ((DataGridViewComboBoxColumn)owner.Parcels.Columns[0]).Items.Clear();
+                ((DataGridViewComboBoxColumn)owner.Parcels.Columns[0]).Items.AddRange(parcelstrings);
 
                 foreach (DataGridViewRow drv in owner.Parcels.Rows)
                 {

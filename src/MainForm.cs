@@ -483,8 +483,9 @@ namespace LordeVan.RapidShip
                 }
 
                 // Totals are recalculated on every cell change, including changes to the parcel
-                // type column.
-                HelperFunctions.updateParcelWeightAndCount(this);                
+                // type column, once the change is done: Mono raises this for a row typed into the
+                // new row before that row is committed.
+                BeginInvoke(new MethodInvoker(() => HelperFunctions.updateParcelWeightAndCount(this)));
             }
             catch (Exception ex)
             {
