@@ -928,9 +928,10 @@ namespace LordeVan.RapidShip
                     // rows are added.
                     for (int i = 1; i <= fill; i++)
                     {
-                        // Row 0 is cloned so the new rows get the grid's cell types. Clone copies
-                        // the structure, not the values.
+                        // Row 0 is cloned so the new rows get the grid's cell types. Mono's Clone
+                        // copies the values too, so they are cleared.
                         DataGridViewRow row = (DataGridViewRow)dgParcels.Rows[0].Clone();
+                        row.Cells.Cast<DataGridViewCell>().ToList().ForEach(c => c.Value = null);
                         if (parcelType != PARCEL_TYPE_NONE)
                         {
                             row.Cells[0].Value = parcelType;   //set defaulted parcel type
