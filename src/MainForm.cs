@@ -433,12 +433,13 @@ namespace LordeVan.RapidShip
 
             try
             {
-                // A new service type makes the loaded order types stale, so the grid is locked
-                // until they are refreshed.
+                // A new service type makes the loaded order types stale, so the grid and Place
+                // Order are locked until they are refreshed.
                 if (dgOrderTypes.Enabled)
                 {
                     btnRefreshOrderTypes.Visible = true;
                     dgOrderTypes.Enabled = false;
+                    btnPlaceOrder.Enabled = false;
                 }
             }
             catch (Exception ex)
