@@ -880,6 +880,9 @@ namespace LordeVan.RapidShip
                         }
                     }
                 }
+
+                // The rows set the total parcels and weight, which are required fields.
+                RefreshOrderTypes(sender, e);
             }
             catch (Exception ex)
             {
