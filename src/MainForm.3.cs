@@ -650,7 +650,7 @@ namespace LordeVan.RapidShip
                         cbDestinationState.Text = address.state;
                         txtDestinationZipCode.Text = address.zip;
                         txtDestinationZipPlus4.Text = address.plus4;
-                        txtDestinationRemarks.Text = address.originComments;
+                        txtDestinationRemarks.Text = address.destComments;
                         txtDestinationPhone.Text = address.phone;
                         cbAddDestToAddressBook.Checked = false;
                         cbAddDestToAddressBook.Enabled = false;

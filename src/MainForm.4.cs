@@ -94,8 +94,7 @@ namespace LordeVan.RapidShip
             txtTemplateDestinationCity.Text = a.city;
             txtTemplateDestinationZipCode.Text = a.zip;
             txtTemplateDestinationZipPlus4.Text = a.plus4;
-            // The destination remarks come from the address's originComments field as well.
-            txtTemplateDestinationRemarks.Text = a.originComments;
+            txtTemplateDestinationRemarks.Text = a.destComments;
             txtTemplateDestinationPhone.Text = a.phone;
             if (a.nonUsAddress.Equals(1))
             {
