@@ -162,7 +162,7 @@ namespace LordeVan.RapidShip
             {
                 // PlacingOrderCount and the labels are only touched on the UI thread. A call from
                 // a worker thread re-posts itself there and returns without changing anything.
-                if (lbProcessingOrders.InvokeRequired)
+                if (this.InvokeRequired)
                 {
                     this.BeginInvoke(new dgPlaceOrderDoWorkUpdateUI(placeOrderDoWorkUpdateUI));
                 }
