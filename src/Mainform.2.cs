@@ -89,7 +89,7 @@ namespace LordeVan.RapidShip
                     // The worker's Response is an object array whose slots are addressed by
                     // LAST_PLACE_ORDER_RESPONSE. The DoWork side must fill every slot read below.
                     object[] rtnObject = (object[])bwSender.Response;
-                    OrderSelectedResponse osr = (OrderSelectedResponse)rtnObject[(int)LAST_PLACE_ORDER_RESPONSE.ORDER_RESPONSE];
+                    OrderSelectedResponse osr = rtnObject[(int)LAST_PLACE_ORDER_RESPONSE.ORDER_RESPONSE] as OrderSelectedResponse;
 
                     // A null order response means no order was placed, so no label, address saving
                     // or "placed" panel follows.
@@ -136,7 +136,7 @@ namespace LordeVan.RapidShip
                     {
                         // This runs only when there is no order response. The error text is kept
                         // in LastErrorMessage and the failure panel is shown.
-                        OrderSelectedErrorResponse OSER = bwSender.Response as OrderSelectedErrorResponse;
+                        OrderSelectedErrorResponse OSER = rtnObject[(int)LAST_PLACE_ORDER_RESPONSE.ORDER_RESPONSE] as OrderSelectedErrorResponse;
                         if (OSER != null)
                         {
                             LastErrorMessage = $@"{OSER.ErrDescription} ({OSER.ErrNumber})";

@@ -562,8 +562,8 @@ namespace LordeVan.RapidShip
         }
 
         /// <summary>
-        /// Returns an OrderSelectedResponse. Blank XML gives a new, empty one. An error reply is
-        /// thrown with "Error placing order." followed by the server's description.
+        /// Returns an OrderSelectedResponse, or the OrderSelectedErrorResponse of an order the
+        /// server refuses. Blank XML gives a new, empty OrderSelectedResponse.
         /// </summary>
         public Object PlaceOrder(OrderRequest oReq)
         {
@@ -637,12 +637,10 @@ namespace LordeVan.RapidShip
                     catch (Exception)
                     {
                         XmlSerializer OrderErrorSerializer = new XmlSerializer(typeof(OrderSelectedErrorResponse));
-                        OrderSelectedErrorResponse res = new OrderSelectedErrorResponse();
-                        res = (OrderSelectedErrorResponse)OrderErrorSerializer.Deserialize(new StringReader(orderPlacedXML));
 
                         // If the XML is not an error response either, the deserializer's own
                         // exception propagates instead.
-                        throw new Exception(string.Format("Error placing order.\r\nError: {0}", res.ErrDescription));
+                        oResult = OrderErrorSerializer.Deserialize(new StringReader(orderPlacedXML));
                     }
                 }
             }
