@@ -722,6 +722,10 @@ namespace LordeVan.RapidShip
                 if (cbOrderTemplate.SelectedIndex == -1)
                 {
                     HelperFunctions.ClearGroupBoxes(new GroupBox[] { grpOrderDestination, grpOrderOrderInfo, grpOrderOrigin });
+                    // The country boxes sit in the cleared group boxes; they go back to the
+                    // profile's country.
+                    cbOriginCountry.SelectedValue = (int)CurrentProfile.DefaultCountry;
+                    cbDestinationCountry.SelectedValue = (int)CurrentProfile.DefaultCountry;
                     cbServiceType.SelectedIndex = -1;
                 }
                 else
