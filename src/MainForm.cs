@@ -1118,7 +1118,7 @@ namespace LordeVan.RapidShip
                             plus4 = req.Origin.Address.ZipCodeExt,
                             originComments = req.Origin.Remarks,
                             phone = req.Origin.ContactPhone,
-                            nonUsAddress = Convert.ToByte((req.Origin.Address.Country == "US") ? 0 : 1)
+                            nonUsAddress = Convert.ToByte((req.Origin.Address.Country == "United States") ? 0 : 1)
                         };
                     }
                 }
@@ -1138,7 +1138,7 @@ namespace LordeVan.RapidShip
                             plus4 = req.Destination.Address.ZipCodeExt,
                             destComments = req.Destination.Remarks,
                             phone = req.Destination.ContactPhone,
-                            nonUsAddress = Convert.ToByte((req.Destination.Address.Country == "US") ? 0 : 1)
+                            nonUsAddress = Convert.ToByte((req.Destination.Address.Country == "United States") ? 0 : 1)
                         };
                     }
                 }
