@@ -270,9 +270,9 @@ namespace LordeVan.RapidShip
                 // goes to the else branch, which shows sErrorMessage from that call.
                 if (!String.IsNullOrWhiteSpace(dtpReadyForPickup.Text) && HelperFunctions.IsDateTimeValid(dtpReadyForPickup.Text, txtOriginZipCode.Text, out sErrorMessage, false))
                 {
-                    // Only pickup times less than 5 minutes after now, or any time already past,
-                    // pass this check. For example, with now at 10:00, a 10:04 time passes and a
-                    // 10:06 time falls to the else branch.
+                    // Future pickup times and those less than 5 minutes past pass this check. For
+                    // example, with now at 10:00, 10:30 and 09:56 pass and 09:54 falls to the else
+                    // branch.
                     if ((DateTime.Now - dtpReadyForPickup.Value).TotalMinutes < 5)
                     {
                         this.Cursor = Cursors.WaitCursor;
