@@ -143,6 +143,8 @@ namespace LordeVan.RapidShip.Tests
         // Fills a US order, quotes it as Refresh does, places it and waits for the panel.
         private LinkLabel Place(MainForm form, string pieces, string panel)
         {
+            // The grid's totals, counted after its edits, come first.
+            Application.DoEvents();
             foreach (string side in new[] { "Origin", "Destination" })
             {
                 Find<TextBox>(form, "txt" + side + "Name").Text = side + " " + name;
