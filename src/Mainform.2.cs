@@ -220,15 +220,15 @@ namespace LordeVan.RapidShip
             WelcomeMessage = message;
             wbWelcomeMessage.DocumentText = WelcomeMessage;
 
-            // The current images are cleared only when the service returned a logo. Otherwise
+            // The current images are replaced only when the service returned a logo. Otherwise
             // whatever is shown stays.
             if(logo != null)
             {
                 UserLogo = logo;
                 if(UserLogo != null)
                 {
-                    pbCompanyLogoMessages.Image = null;
-                    pbCompanyLogoPlaceOrders.Image = null;
+                    pbCompanyLogoMessages.Image = UserLogo;
+                    pbCompanyLogoPlaceOrders.Image = UserLogo;
                 }
             }
         }

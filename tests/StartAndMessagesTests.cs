@@ -64,8 +64,9 @@ namespace LordeVan.RapidShip.Tests
                 form.Show();
 
                 Assert.Contains("Welcome to RapidShip", ProgramTests.Find<WebBrowser>(form, "wbWelcomeMessage").DocumentText);
-                Image logo = (Image)typeof(MainForm).GetField("UserLogo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Image logo = ProgramTests.Find<PictureBox>(form, "pbCompanyLogoMessages").Image;
                 Assert.Equal(new Size(96, 32), logo.Size);
+                Assert.Same(logo, ProgramTests.Find<PictureBox>(form, "pbCompanyLogoPlaceOrders").Image);
                 form.Close();
             }
         }
