@@ -401,9 +401,8 @@ namespace LordeVan.RapidShip
                     else
                     {
                         MessageBox.Show("Ready for pickup time is more than 5 minutes in the current system date/time.\n\nPlease correct and refresh your order types.", "Alert", MessageBoxButtons.OK);
-                        // Resetting the value raises dtpReadyForPickup_ValueChanged, which can
-                        // reload the order types.
-                        dtpReadyForPickup.Value = DateTime.Now;
+                        // The time is set to now and the order types are reloaded.
+                        ResetReadyForPickup();
                     }
                 }
                 else
@@ -960,17 +959,26 @@ namespace LordeVan.RapidShip
 
         private void dtpReadyForPickup_ValueChanged(object sender, EventArgs e)
         {
-            // Resetting to now raises this event again. By then the value is no longer earlier
-            // than now in most cases, so the reset leads to an order type reload.
+            // A time in the past is reset to now, which leads to an order type reload.
             if (dtpReadyForPickup.Value < DateTime.Now)
             {
                 MessageBox.Show("Please select a time in the future.", "Notice", MessageBoxButtons.OK);
-                dtpReadyForPickup.Value = DateTime.Now;
+                ResetReadyForPickup();
             }
             else
             {
                 CheckTicketStatusAndLoadOrderTypes();
             }
+        }
+
+        private void ResetReadyForPickup()
+        {
+            //The handler is removed while the value is set to now, so the notice is not raised
+            //again by a value that is already earlier than the next DateTime.Now.
+            dtpReadyForPickup.ValueChanged -= dtpReadyForPickup_ValueChanged;
+            dtpReadyForPickup.Value = DateTime.Now;
+            dtpReadyForPickup.ValueChanged += dtpReadyForPickup_ValueChanged;
+            CheckTicketStatusAndLoadOrderTypes();
         }
 
         private void RequiredField_DrawItem(object sender, DrawItemEventArgs e)

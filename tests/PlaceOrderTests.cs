@@ -38,6 +38,35 @@ namespace LordeVan.RapidShip.Tests
         }
 
         [Fact]
+        public void PastPickupTimeIsToldOnceAndSetToNow()
+        {
+            using (MainForm form = Open())
+            using (Timer closer = new Timer { Interval = 100 })
+            {
+                DateTimePicker ready = Find<DateTimePicker>(form, "dtpReadyForPickup");
+                int notices = 0;
+                // Answers each notice; a second one means the reset raised it again, so the
+                // handler is taken off to end the loop.
+                closer.Tick += (s, e) =>
+                {
+                    foreach (Form notice in Application.OpenForms.Cast<Form>().Where(f => f.Text == "Notice").ToList())
+                    {
+                        if (++notices > 1)
+                            ready.ValueChanged -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form, typeof(MainForm).GetMethod("dtpReadyForPickup_ValueChanged", PRIVATE));
+                        notice.Close();
+                    }
+                };
+                closer.Start();
+                DateTime before = DateTime.Now;
+
+                ready.Value = before.AddHours(-1);
+
+                Assert.Equal(1, notices);
+                Assert.True(ready.Value >= before);
+            }
+        }
+
+        [Fact]
         public void OrdersShowThePlacedPanelWithTheOrderNumberAndNoLabel()
         {
             using (MainForm form = Open())
