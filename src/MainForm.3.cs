@@ -235,7 +235,7 @@ namespace LordeVan.RapidShip
 
                 // set the ready time, if available
                 DateTime tempDate;
-                if (template.ParcelInfo != null && !String.IsNullOrWhiteSpace(template.ParcelInfo.PickUpTime) && DateTime.TryParse(template.ParcelInfo.PickUpTime, out tempDate))
+                if (template.ParcelInfo != null && !String.IsNullOrWhiteSpace(template.ParcelInfo.ReadyTimeFrom) && DateTime.TryParse(template.ParcelInfo.ReadyTimeFrom, out tempDate))
                 {
                     this.dtpReadyForPickup.Value = tempDate;
                 }

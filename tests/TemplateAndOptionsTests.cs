@@ -16,6 +16,8 @@ namespace LordeVan.RapidShip.Tests
     [Collection("order server")]
     public class TemplateAndOptionsTests
     {
+        // A template's ready for pickup time, as the templates page saves it.
+        private static readonly DateTime READY = DateTime.Today.AddDays(1).AddHours(9);
         private readonly OrderServerFixture server;
 
         public TemplateAndOptionsTests(OrderServerFixture server)
@@ -84,6 +86,7 @@ namespace LordeVan.RapidShip.Tests
                 Settle(form);
                 Assert.Equal("Toronto Depot", name.Text);
                 Assert.Equal(5002, ((Customer1)Find<ComboBox>(form, "cbAccount").SelectedItem).CustomerID);
+                Assert.Equal(READY, Find<DateTimePicker>(form, "dtpReadyForPickup").Value);
 
                 name.Text = "Someone else";
                 Call(form, "ClearOrderFormData", false);
@@ -184,7 +187,7 @@ namespace LordeVan.RapidShip.Tests
         {
             string folder = TestFolders.Create();
             File.WriteAllText(Path.Combine(folder, name + ".template"), "<OrderRequest><CustID>5002</CustID><Destination><Address/></Destination>" +
-                "<Origin><Address><AddressTitle>Toronto Depot</AddressTitle></Address></Origin><ParcelInfo/></OrderRequest>");
+                "<Origin><Address><AddressTitle>Toronto Depot</AddressTitle></Address></Origin><ParcelInfo><ReadyTimeFrom>" + READY.ToString("MM/dd/yyyy hh:mm tt") + "</ReadyTimeFrom></ParcelInfo></OrderRequest>");
             return folder;
         }
 
