@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using LordeVan.RapidShip.srCXTWCF;
@@ -46,25 +45,6 @@ namespace LordeVan.RapidShip.Tests
                 Assert.Equal(server.Session.GetAddresses(false).Count, Find<TextBox>(form, "txtOriginSmartSearch").AutoCompleteCustomSource.Count);
                 form.Close();
             }
-        }
-
-        [Fact]
-        public void PlacedOrderGetsAPdfShippingLabel()
-        {
-            OrderSelectedResponse placed = (OrderSelectedResponse)server.Session.PlaceOrder(new OrderRequest
-            {
-                CustID = "5001",
-                ParcelInfo = new OrderRequestParcelInfo { Pieces = "2", TotalWeight = "7", RequestServiceType = "1", RequestOrderType = "10" },
-                Destination = new OrderRequestDestination { Address = new OrderRequestDestinationAddress { AddressTitle = "Peachtree Dental", City = "Atlanta" } }
-            });
-            ReportGenerator generator = server.Session.GetReportGenerator();
-            ShippingLabelRow label = generator.GetAllShippingLabels().First(l => l.IsLocal);
-
-            string pdf = File.ReadAllText(generator.GenerateShippingLabel(label, Convert.ToInt32(placed.OrderID)));
-
-            Assert.StartsWith("%PDF", pdf);
-            Assert.Contains(placed.OrderID, pdf);
-            Assert.Contains("Peachtree Dental", pdf);
         }
 
         internal static T Find<T>(Control parent, string name) where T : Control

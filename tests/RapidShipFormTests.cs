@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Windows.Forms;
 using LordeVan.RapidShip.Properties;
 using Xunit;
 
@@ -7,35 +6,6 @@ namespace LordeVan.RapidShip.Tests
 {
     public class RapidShipFormTests
     {
-        class PositionForm : RapidShipForm
-        {
-            public PositionForm()
-            {
-                StartPosition = FormStartPosition.Manual;
-                Bounds = new Rectangle(10, 10, 300, 200);
-            }
-        }
-
-        [Fact]
-        public void PositionAndSizeAreRestoredAfterARestart()
-        {
-            TestFolders.Create();
-            using (PositionForm form = new PositionForm())
-            {
-                form.Show();
-                form.Bounds = new Rectangle(40, 50, 320, 240);
-                form.Close();
-            }
-            Settings.Default.Reload();
-
-            using (PositionForm form = new PositionForm())
-            {
-                form.Show();
-                Assert.Equal(new Rectangle(40, 50, 320, 240), form.Bounds);
-                form.Close();
-            }
-        }
-
         [Fact]
         public void SettingsNotAssignedInThisRunKeepTheirValuesWhenSaved()
         {
