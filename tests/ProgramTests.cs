@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using System.Windows.Forms;
 using LordeVan.RapidShip.srCXTWCF;
