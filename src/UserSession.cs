@@ -76,7 +76,7 @@ namespace LordeVan.RapidShip
                     }
                     else
                     {
-                        Exception exceptionFinal = null;
+                        Exception exceptionFinal = ex;
 
                         // A failed call is tried up to 1 + ServerRetryCount times in all. For
                         // example, a count of 3 and a 500 ms timeout give up to four calls and 1.5
@@ -148,7 +148,7 @@ namespace LordeVan.RapidShip
                     }
                     else
                     {
-                        Exception exceptionFinal = null;
+                        Exception exceptionFinal = ex;
 
                         for (int retryCount = 0; retryCount < Properties.Settings.Default.ServerRetryCount; retryCount++)
                         {
@@ -223,7 +223,7 @@ namespace LordeVan.RapidShip
                     }
                     else
                     {
-                        Exception exceptionFinal = null;
+                        Exception exceptionFinal = ex;
 
                         for (int retryCount = 0; retryCount < Properties.Settings.Default.ServerRetryCount; retryCount++)
                         {
@@ -291,7 +291,7 @@ namespace LordeVan.RapidShip
                     }
                     else
                     {
-                        Exception exceptionFinal = null;
+                        Exception exceptionFinal = ex;
 
                         for (int retryCount = 0; retryCount < Properties.Settings.Default.ServerRetryCount; retryCount++)
                         {
@@ -361,7 +361,7 @@ namespace LordeVan.RapidShip
                     }
                     else
                     {
-                        Exception exceptionFinal = null;
+                        Exception exceptionFinal = ex;
 
                         for (int retryCount = 0; retryCount < Properties.Settings.Default.ServerRetryCount; retryCount++)
                         {
@@ -428,7 +428,7 @@ namespace LordeVan.RapidShip
                     }
                     else
                     {
-                        Exception exceptionFinal = null;
+                        Exception exceptionFinal = ex;
 
                         for (int retryCount = 0; retryCount < Properties.Settings.Default.ServerRetryCount; retryCount++)
                         {
@@ -497,7 +497,7 @@ namespace LordeVan.RapidShip
                     }
                     else
                     {
-                        Exception exceptionFinal = null;
+                        Exception exceptionFinal = ex;
 
                         for (int retryCount = 0; retryCount < Properties.Settings.Default.ServerRetryCount; retryCount++)
                         {
@@ -587,14 +587,16 @@ namespace LordeVan.RapidShip
                 }
                 catch (Exception ex)
                 {
-                    if (ex.Message.Contains("Unauthorized") ||
+                    // A create that may have reached the server is not sent again: only a server
+                    // that could not be reached is retried, so no order is placed twice.
+                    if (!(ex is EndpointNotFoundException) || ex.Message.Contains("Unauthorized") ||
                        (ex.InnerException != null && ex.InnerException.Message.Contains("Unauthorized")))
                     {
                         throw ex;
                     }
                     else
                     {
-                        Exception exceptionFinal = null;
+                        Exception exceptionFinal = ex;
 
                         for (int retryCount = 0; retryCount < Properties.Settings.Default.ServerRetryCount; retryCount++)
                         {
@@ -610,7 +612,7 @@ namespace LordeVan.RapidShip
                             }
                             catch (Exception retryException)
                             {
-                                if (retryException.Message.Contains("Unauthorized") ||
+                                if (!(retryException is EndpointNotFoundException) || retryException.Message.Contains("Unauthorized") ||
                                    (retryException.InnerException != null && retryException.InnerException.Message.Contains("Unauthorized")))
                                 {
                                     throw retryException;

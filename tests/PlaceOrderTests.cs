@@ -3,8 +3,11 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
+using System.ServiceModel;
 using System.Windows.Forms;
+using LordeVan.RapidShip.Properties;
 using LordeVan.RapidShip.srCXTWCF;
 using Xunit;
 using static LordeVan.RapidShip.Tests.ProgramTests;
@@ -102,6 +105,48 @@ namespace LordeVan.RapidShip.Tests
         }
 
         [Fact]
+        public void AnOrderWhoseReplyFailsIsSentOnceAndAnUnreachedServerIsAFailure()
+        {
+            // Takes each create and answers it with a server error, as if its reply were lost.
+            int creates = 0;
+            HttpListener listener = new HttpListener();
+            listener.Prefixes.Add("http://*:8089/soap/");
+            listener.Start();
+            new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        HttpListenerContext call = listener.GetContext();
+                        System.Threading.Interlocked.Increment(ref creates);
+                        call.Response.StatusCode = 500;
+                        call.Response.Close();
+                    }
+                }
+                catch (Exception) { }
+            }) { IsBackground = true }.Start();
+            CXTWCFClient client = HelperFunctions.syradexWcfClient;
+            object retries = Settings.Default["ServerRetryCount"];
+            try
+            {
+                HelperFunctions.syradexWcfClient = ClientAt("http://localhost:8089/soap");
+                Assert.ThrowsAny<Exception>(() => server.Session.PlaceOrder(new OrderRequest { CustID = "5001" }));
+                Assert.Equal(1, creates);
+
+                Settings.Default["ServerRetryCount"] = 0;
+                HelperFunctions.syradexWcfClient = ClientAt("http://localhost:81/soap");
+                Assert.Throws<EndpointNotFoundException>(() => server.Session.PlaceOrder(new OrderRequest { CustID = "5001" }));
+            }
+            finally
+            {
+                Settings.Default["ServerRetryCount"] = retries;
+                HelperFunctions.syradexWcfClient = client;
+                listener.Close();
+            }
+        }
+
+        [Fact]
         public void ChosenLabelMakesAPdfHoldingTheOrder()
         {
             using (MainForm form = Open())
@@ -159,6 +204,13 @@ namespace LordeVan.RapidShip.Tests
                 Assert.Contains(reference, required);
                 Assert.Equal("TOR-77", reference.Text);
             }
+        }
+
+        private static CXTWCFClient ClientAt(string url)
+        {
+            CXTWCFClient client = new CXTWCFClient(new BasicHttpBinding(), new EndpointAddress(url));
+            client.Endpoint.Behaviors.Add(new SynchronousCallBehavior());
+            return client;
         }
 
         private MainForm Open()
