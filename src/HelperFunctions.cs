@@ -482,8 +482,10 @@ namespace LordeVan.RapidShip
                 {
                     profile = attemptLogin("https://" + URL, userName, passWord);
                 }
-                catch (EndpointNotFoundException)
+                catch (EndpointNotFoundException) when (new Uri("http://" + URL).IsLoopback)
                 {
+                    // Plain http carries the password unencrypted, so it is tried only for a
+                    // server on this machine.
                     profile = attemptLogin("http://" + URL, userName, passWord);
                 }
 

@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.Remoting.Messaging;
@@ -121,6 +123,16 @@ namespace LordeVan.RapidShip.Tests
                 Exception silent = Assert.Throws<EndpointNotFoundException>(() => HelperFunctions.attemptLogin("http://localhost:81/soap", "demo", "demo123"));
                 Assert.DoesNotContain("Unauthorized", silent.Message + silent.InnerException);
                 Assert.DoesNotContain("Forbidden", silent.Message + silent.InnerException);
+
+                // This machine by its name is not taken for a local server, so its closed https
+                // port does not lead to a plain http sign-in; the failure is told in a box.
+                UserProfile profile;
+                using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Text.EndsWith("Login")).ToList().ForEach(f => f.Close());
+                    closer.Start();
+                    Assert.False(HelperFunctions.loginUser(Dns.GetHostName() + "/soap", "demo", "demo123", out profile));
+                }
             }
             finally
             {
