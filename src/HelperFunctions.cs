@@ -590,7 +590,7 @@ namespace LordeVan.RapidShip
         public static bool InsertAddress(Address address, bool throwException = false)
         {
             string methodBase = "InsertAddress";
-            bool insertResult = true;
+            bool insertResult = false;
             try
             {
                 insertResult = MakeSoapRequest(() => syradexWcfClient.createAddress(address).pointID > 0);

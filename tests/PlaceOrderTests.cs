@@ -181,6 +181,18 @@ namespace LordeVan.RapidShip.Tests
                 Assert.Equal("United States", Find<ComboBox>(form, "cbDestinationCountry").Text);
                 Assert.Equal("Front desk", Find<TextBox>(form, "txtDestinationRemarks").Text);
             }
+
+            // An address the server never got is not reported as stored.
+            CXTWCFClient client = HelperFunctions.syradexWcfClient;
+            HelperFunctions.syradexWcfClient = ClientAt("http://localhost:81/soap");
+            try
+            {
+                Assert.False(HelperFunctions.InsertAddress(new Address { name = "Unsent " + name }));
+            }
+            finally
+            {
+                HelperFunctions.syradexWcfClient = client;
+            }
         }
 
         [Fact]
