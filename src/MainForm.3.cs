@@ -284,8 +284,15 @@ namespace LordeVan.RapidShip
             txtTemplateReference2.Text = template.ParcelInfo.Reference2;
             cbTemplateBillingGroup.Text = template.ParcelInfo.BillingGroup;
             cbTemplateServiceType.Text = template.ParcelInfo.RequestServiceType;
-            this.dtpTemplateReadyForPickup.Value = DateTime.Parse(template.ParcelInfo.ReadyTimeFrom);
-            this.dtpTemplateReadyForPickup.CustomFormat = "MM/dd/yyyy hh:mm:ss tt";
+            // A template saved with a blank ready time shows a blank picker, not the last one's.
+            DateTime readyTime;
+            if (DateTime.TryParse(template.ParcelInfo.ReadyTimeFrom, out readyTime))
+            {
+                this.dtpTemplateReadyForPickup.Value = readyTime;
+                this.dtpTemplateReadyForPickup.CustomFormat = "MM/dd/yyyy hh:mm:ss tt";
+            }
+            else
+                this.dtpTemplateReadyForPickup.CustomFormat = " ";
         }
 
         private void SaveTemplateRequestToFile(lbxTemplateItem template)

@@ -52,7 +52,9 @@ namespace LordeVan.RapidShip.Tests
         [Fact]
         public void ChosenTemplateFillsThePageAndOnlyEditsAreLeftUnsaved()
         {
-            using (MainForm form = Open(4, Write("Weekly")))
+            string folder = Write("Weekly");
+            File.WriteAllText(Path.Combine(folder, "Yearly.template"), "<OrderRequest><Destination><Address/></Destination><Origin><Address/></Origin><ParcelInfo><ReadyTimeFrom> </ReadyTimeFrom></ParcelInfo></OrderRequest>");
+            using (MainForm form = Open(4, folder))
             {
                 ListBox list = Find<ListBox>(form, "lbxTemplates");
                 GiveFocus(list);
@@ -61,6 +63,10 @@ namespace LordeVan.RapidShip.Tests
                 Assert.Equal("Toronto Depot", Find<TextBox>(form, "txtTemplateOriginName").Text);
                 Assert.Equal(5002, ((Customer1)Find<ComboBox>(form, "cbTemplateAccount").SelectedItem).CustomerID);
                 Assert.False(Dirty(form));
+                // A template saved with a blank ready time does not show the one chosen before.
+                list.SelectedIndex = 1;
+                Assert.Equal(" ", Find<DateTimePicker>(form, "dtpTemplateReadyForPickup").CustomFormat);
+                list.SelectedIndex = 0;
 
                 TextBox city = Find<TextBox>(form, "txtTemplateOriginCity");
                 GiveFocus(city);
