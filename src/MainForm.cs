@@ -891,8 +891,10 @@ namespace LordeVan.RapidShip
 
         private void txtTotalParcels_Leave(object sender, EventArgs e)
         {
-            // Non-numeric text throws here, and this handler has no catch.
-            int totalParcels = Convert.ToInt32(txtTotalParcels.Text);
+            // An empty or non-numeric total is left as it is.
+            int totalParcels;
+            if (!Int32.TryParse(txtTotalParcels.Text, out totalParcels))
+                return;
             int barcodeCount = dgParcels.Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow).Count();
 
             int fill = totalParcels - barcodeCount;

@@ -105,6 +105,9 @@ namespace LordeVan.RapidShip.Tests
                 parcels.Text = "1";
                 Raise(parcels, "OnLeave", EventArgs.Empty);
                 Assert.Equal("2", parcels.Text);
+                parcels.Text = "";
+                Raise(parcels, "OnLeave", EventArgs.Empty);
+                Assert.Equal("", parcels.Text);
 
                 grid.Rows.RemoveAt(0);
                 Assert.Equal("1,7", Texts(form, "txtTotalParcels", "txtTotalWeight"));
