@@ -73,18 +73,20 @@ namespace LordeVan.RapidShip
             string func = "bwPlaceOrder_RunWorkerCompleted";
             try
             {
+                // The counter is decremented before the text is built, so it shows the orders
+                // still pending. This pairs with the increment in placeOrderDoWorkUpdateUI,
+                // and the panel hides once the count reaches zero.
+                lbProcessingOrders.Text = $@"Processing {--PlacingOrderCount} {(PlacingOrderCount == 1 ? "Order" : "Orders")}";
+                pnProcessingOrders.Visible = PlacingOrderCount > 0;
+
                 if (e.Error != null)
                 {
                     Logging.Log(func, e.Error, Logging.LOGLEVEL.ERROR);
+                    LastErrorMessage = $@"Unexpected error occurred: {e.Error.Message}";
+                    pnOrdersFailed.Visible = true;
                 }
                 else if (!e.Cancelled)
                 {
-                    // The counter is decremented before the text is built, so it shows the orders
-                    // still pending. This pairs with the increment in placeOrderDoWorkUpdateUI,
-                    // and the panel hides once the count reaches zero.
-                    lbProcessingOrders.Text = $@"Processing {--PlacingOrderCount} {(PlacingOrderCount == 1 ? "Order" : "Orders")}";
-                    pnProcessingOrders.Visible = PlacingOrderCount > 0;
-
                     myBackgroundWorker bwSender = (myBackgroundWorker)sender;
                     // The worker's Response is an object array whose slots are addressed by
                     // LAST_PLACE_ORDER_RESPONSE. The DoWork side must fill every slot read below.
