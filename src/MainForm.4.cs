@@ -266,10 +266,10 @@ namespace LordeVan.RapidShip
     private void cbDefaultParcelType_SelectedValueChanged(object sender, EventArgs e)
     {
       ComboBox senderBox = sender as ComboBox;
-      if (senderBox != null)
+      // SelectedIndex is -1 when the selection is cleared, which leaves the saved value as it is;
+      // the saved value persists across sessions through Settings.
+      if (senderBox != null && senderBox.SelectedIndex != -1)
       {
-        // SelectedIndex is -1 when the selection is cleared, which makes this indexer throw; the
-        // saved value persists across sessions through Settings.
         Settings.Default.DefaultParcel = (String)senderBox.Items[senderBox.SelectedIndex];
         Settings.Default.Save();
       }

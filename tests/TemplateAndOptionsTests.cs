@@ -112,6 +112,7 @@ namespace LordeVan.RapidShip.Tests
             using (MainForm form = Open(1))
             {
                 ComboBox parcel = Find<ComboBox>(form, "cbDefaultParcelType");
+                parcel.SelectedIndex = -1;
                 parcel.SelectedIndex = parcel.FindStringExact("Box");
                 Find<Unclassified.UI.ColorWheel>(form, "colorWheel1").Hue = 85;
                 picked = Settings.Default.HighlightingColor;
