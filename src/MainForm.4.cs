@@ -76,9 +76,7 @@ namespace LordeVan.RapidShip
 
     private void AssignTemplateAddressDest(string PointID)
     {
-      // The logging path reads the origin method's name, so errors here are logged under that
-      // name.
-      string CallingPath = "AssignAddressOrigin";
+      string CallingPath = "AssignTemplateAddressDest";
       try
       {
         Int32 PointIDNum;
