@@ -300,7 +300,7 @@ namespace LordeVan.RapidShip
                             // Try again
                             try
                             {
-                                addressList.AddRange(HelperFunctions.syradexWcfClient.Address_getAll(useConsolidated.ToString(), 0, 10000));
+                                addressList.AddRange(HelperFunctions.syradexWcfClient.Address_getAll(useConsolidated.ToString(), 0, 0));
 
                                 exceptionFinal = null;
                                 break;
