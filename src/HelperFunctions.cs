@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
@@ -679,7 +680,7 @@ namespace LordeVan.RapidShip
                 serverVersion = periodSplit[0];
 
             decimal version;
-            if (!Decimal.TryParse(serverVersion, out version))
+            if (!Decimal.TryParse(serverVersion, NumberStyles.Number, CultureInfo.InvariantCulture, out version))
                 return Decimal.Zero;
 
             return version;
