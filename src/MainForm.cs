@@ -1007,6 +1007,7 @@ namespace LordeVan.RapidShip
                         e.Graphics.DrawString(comboBox.Items[e.Index].GetType().GetProperty(comboBox.DisplayMember).GetValue(comboBox.Items[e.Index], null).ToString(),
                              e.Font, myBrush, e.Bounds, StringFormat.GenericDefault);
                     }
+                    myBrush.Dispose();
                     // Draws the dotted line around the items if the item has focus
                     e.DrawFocusRectangle();
                 }
