@@ -386,9 +386,7 @@ namespace LordeVan.RapidShip
 
         public static void LoadUsersShippingLabels(MainForm owner)
         {
-            List<ShippingLabelRow> foo = owner.ShippingLabelMaker.GetAllShippingLabels();
-
-            owner.PrintLabel.DataSource = foo;
+            owner.PrintLabel.DataSource = owner.ShippingLabelMaker.GetAllShippingLabels();
             owner.PrintLabel.DisplayMember = "Description";
             owner.PrintLabel.ValueMember = "ProcedureID";
         }
@@ -415,13 +413,13 @@ namespace LordeVan.RapidShip
 
         public static void CheckForUpdates(UserSession session)
         {
-            string temp = string.Empty;
+            string updateURL;
 
-            session.GetUpdateURL(out temp);
+            session.GetUpdateURL(out updateURL);
 
-            if (temp.Length > 0)
+            if (updateURL.Length > 0)
             {
-                AutoUpdater.Start(temp);
+                AutoUpdater.Start(updateURL);
             }
         }
 

@@ -245,7 +245,7 @@ namespace LordeVan.RapidShip
             {
                 // Specifications are keyed by Name. Duplicate names make ToDictionary throw, which
                 // is logged, and then no constraint from this call is applied.
-                Dictionary<string, FieldSpecification> constraintDictionary = specs.Cast<FieldSpecification>().ToDictionary(f => f.Name);
+                Dictionary<string, FieldSpecification> constraintDictionary = specs.ToDictionary(f => f.Name);
                 // The reset pass clears the required list and sets lengths outright. A later
                 // non-reset pass only adds required fields and tightens lengths.
                 if (reset) requiredControls.Clear();
@@ -379,7 +379,7 @@ namespace LordeVan.RapidShip
 
         private void LoadCustomerAccounts()
         {
-            List<Customer1> customers = (List<Customer1>)session.GetCustomers();
+            List<Customer1> customers = session.GetCustomers();
             // The profile's primary customer, if present, is moved to the top of the list and
             // preselected in both account combos.
             Customer1 primary = customers.FirstOrDefault(p => p.CustomerID == CurrentProfile.PrimaryCustomerID);

@@ -201,8 +201,7 @@ namespace LordeVan.RapidShip
                                           e.KeyChar.ToString();
       }
       //search in the list
-      int index = -1;
-      index = cb.FindString(findString);
+      int index = cb.FindString(findString);
       if (index != -1)
       {
         // Clearing the selected text first keeps the typed prefix from being doubled before the
@@ -236,7 +235,7 @@ namespace LordeVan.RapidShip
       // An empty or non-numeric total parses as 0, so any positive parcel sum counts as a mismatch
       // and triggers the prompt.
       int.TryParse(senderBox.Text, out txtTotWeight);
-      foreach (DataGridViewRow row in dgParcels.Rows.Cast<DataGridViewRow>())
+      foreach (DataGridViewRow row in dgParcels.Rows)
       {
         //skip special 'new row' used for adding, it is invalid data
         int tmpWeight = 0;

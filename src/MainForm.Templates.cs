@@ -99,12 +99,11 @@ namespace LordeVan.RapidShip
             
             template.Value = GetOrderRequestFromTemplateFields();
             SaveTemplateRequestToFile(template);
-            int i1, i2;
-            i1 = cbOrderTemplate.SelectedIndex;
-            i2 = lbxTemplates.SelectedIndex;
+            int orderTemplateIndex = cbOrderTemplate.SelectedIndex;
+            int templateListIndex = lbxTemplates.SelectedIndex;
             BindTemplatesToControls();
-            cbOrderTemplate.SelectedIndex = i1;
-            lbxTemplates.SelectedIndex = i2;
+            cbOrderTemplate.SelectedIndex = orderTemplateIndex;
+            lbxTemplates.SelectedIndex = templateListIndex;
             _TemplateFieldsDirty = false;
         }
 
@@ -307,7 +306,7 @@ namespace LordeVan.RapidShip
 
                 using (FileStream fs = new FileStream(Path.Combine(filePath, template.ComboBoxKey + ".template"), System.IO.FileMode.Create, System.IO.FileAccess.Write))
                 {
-                    using (StreamWriter writer = new StreamWriter(fs as Stream))
+                    using (StreamWriter writer = new StreamWriter(fs))
                     {
                         XmlSerializer xmlstr = new XmlSerializer(typeof(OrderRequest));
                         xmlstr.Serialize(writer, template.Value);
@@ -563,7 +562,7 @@ namespace LordeVan.RapidShip
                 if (s.Text.Contains("\u200B(") && !originalText.Equals(s.Text))
                 {
                     string[] stringSeparators = new string[] { "\u200B(" };
-                    string currentText = ((TextBox)sender).Text;
+                    string currentText = s.Text;
                     string[] result = currentText.Split(stringSeparators, StringSplitOptions.None);
                     if (result.Length > 1 && currentText.Substring(currentText.Length - 1, 1).Equals(")"))
                     {

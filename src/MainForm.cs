@@ -835,10 +835,8 @@ namespace LordeVan.RapidShip
         {
             try
             {
-                DialogResult result;
-
                 //Give an option to cancel clear form
-                result = MessageBox.Show("Are you sure you want to clear all the fields?",
+                DialogResult result = MessageBox.Show("Are you sure you want to clear all the fields?",
                 "Clear Form", MessageBoxButtons.YesNo);
 
                 if (result == DialogResult.Yes)
@@ -922,9 +920,7 @@ namespace LordeVan.RapidShip
                     parcelType = dgParcels.Rows[dgParcels.Rows.Count - 2].Cells[0].Value.ToString();
                 }
 
-                DialogResult result;
-
-                result = MessageBox.Show(string.Format("The number of parcel barcodes entered does not match the Total Parcels specified. Would you like to generate {0} random parcel barcodes with parcel type  {1} now?", fill, parcelType),
+                DialogResult result = MessageBox.Show(string.Format("The number of parcel barcodes entered does not match the Total Parcels specified. Would you like to generate {0} random parcel barcodes with parcel type  {1} now?", fill, parcelType),
                "Confirm", MessageBoxButtons.YesNo);
 
                 if (result == DialogResult.Yes)
@@ -1195,7 +1191,7 @@ namespace LordeVan.RapidShip
                     object[] r = new object[5]{
                             session.PlaceOrder((srCXTWCF.OrderRequest)args[0]),
                             args[1],
-                            (srCXTWCF.OrderRequest)args[0],
+                            args[0],
                             args[2],
                             args[3]
                         };

@@ -41,7 +41,6 @@ namespace LordeVan.RapidShip
 
             if (RememberPosition)
             {
-                string val = string.Empty;
                 try
                 {
                     // The setting must be registered before the indexer is read, or the indexer

@@ -48,7 +48,7 @@ namespace LordeVan.RapidShip
             // Headers added through OperationContext.Current apply only to calls made inside this
             // scope on this channel. Every server call has to stay inside the using block, or it
             // goes out without the token.
-            using (OperationContextScope scope = new OperationContextScope((IContextChannel)
+            using (OperationContextScope scope = new OperationContextScope(
                HelperFunctions.syradexWcfClient.InnerChannel))
             {
                 // Add a HTTP Header to an outgoing request
@@ -124,7 +124,7 @@ namespace LordeVan.RapidShip
         public string GetMessage()
         {
             string message = string.Empty;
-            using (OperationContextScope scope = new OperationContextScope((IContextChannel)
+            using (OperationContextScope scope = new OperationContextScope(
                HelperFunctions.syradexWcfClient.InnerChannel))
             {
                 // Add a HTTP Header to an outgoing request
@@ -195,7 +195,7 @@ namespace LordeVan.RapidShip
             logo = null;
 
             message = GetMessage();
-            using (OperationContextScope scope = new OperationContextScope((IContextChannel)
+            using (OperationContextScope scope = new OperationContextScope(
                HelperFunctions.syradexWcfClient.InnerChannel))
             {
                 // Add a HTTP Header to an outgoing request
@@ -267,7 +267,7 @@ namespace LordeVan.RapidShip
         {
             List<Address> addressList = new List<Address>();
 
-            using (OperationContextScope scope = new OperationContextScope((IContextChannel)
+            using (OperationContextScope scope = new OperationContextScope(
                HelperFunctions.syradexWcfClient.InnerChannel))
             {
                 // Add a HTTP Header to an outgoing request
@@ -336,7 +336,7 @@ namespace LordeVan.RapidShip
         {
             Customer1 result = c;
 
-            using (OperationContextScope scope = new OperationContextScope((IContextChannel)
+            using (OperationContextScope scope = new OperationContextScope(
                HelperFunctions.syradexWcfClient.InnerChannel))
             {
                 // Add a HTTP Header to an outgoing request
@@ -404,7 +404,7 @@ namespace LordeVan.RapidShip
         public List<Customer1> GetCustomers()
         {
             List<Customer1> cList = new List<Customer1>();
-            using (OperationContextScope scope = new OperationContextScope((IContextChannel)
+            using (OperationContextScope scope = new OperationContextScope(
                HelperFunctions.syradexWcfClient.InnerChannel))
             {
                 // Add a HTTP Header to an outgoing request
@@ -473,7 +473,7 @@ namespace LordeVan.RapidShip
             OrderResponse oTypeList = new OrderResponse();
 
             string orderTypeXML = string.Empty;
-            using (OperationContextScope scope = new OperationContextScope((IContextChannel)
+            using (OperationContextScope scope = new OperationContextScope(
                HelperFunctions.syradexWcfClient.InnerChannel))
             {
                 // Add a HTTP Header to an outgoing request
@@ -544,8 +544,7 @@ namespace LordeVan.RapidShip
                         {
                             //Error was a server issue
                             XmlSerializer errSer = new XmlSerializer(typeof(OrderSelectedErrorResponse));
-                            OrderSelectedErrorResponse errRes = new OrderSelectedErrorResponse();
-                            errRes = (OrderSelectedErrorResponse)errSer.Deserialize(new StringReader(orderTypeXML));
+                            OrderSelectedErrorResponse errRes = (OrderSelectedErrorResponse)errSer.Deserialize(new StringReader(orderTypeXML));
 
                             // If the XML is not an error response either, that deserialization
                             // exception propagates in place of this one.
@@ -570,7 +569,7 @@ namespace LordeVan.RapidShip
             Object oResult = new OrderSelectedResponse();
 
             string orderPlacedXML = string.Empty;
-            using (OperationContextScope scope = new OperationContextScope((IContextChannel)
+            using (OperationContextScope scope = new OperationContextScope(
                HelperFunctions.syradexWcfClient.InnerChannel))
             {
                 // Add a HTTP Header to an outgoing request
