@@ -430,8 +430,8 @@ namespace LordeVan.RapidShip
             BasicHttpBinding binding = new BasicHttpBinding(URL.ToLower().StartsWith("https") ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None);
             
             binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
-            binding.MaxReceivedMessageSize = 2147483647;
-            binding.MaxBufferSize = 2147483647;
+            binding.MaxReceivedMessageSize = int.MaxValue;
+            binding.MaxBufferSize = int.MaxValue;
 
             EndpointAddress endpoint = new EndpointAddress(new Uri(URL));
 

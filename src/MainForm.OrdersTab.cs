@@ -176,7 +176,7 @@ namespace LordeVan.RapidShip
       cb.DroppedDown = true;
       string findString = "";
       //check if it is a backspace or a new char
-      if (e.KeyChar == (char)8)
+      if (e.KeyChar == (char)Keys.Back)
       {
         //if there is no char in the textbox
         if (cb.SelectionStart <= 1)

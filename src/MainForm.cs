@@ -358,17 +358,17 @@ namespace LordeVan.RapidShip
                         {
                             // A row is sent when it has a barcode, a non-empty parcel type or a
                             // weight. This skips the grid's blank new row.
-                            if (row.Cells[1].Value != null || (row.Cells[0].Value != null && (row.Cells[0].Value.ToString() != "") || row.Cells[2].Value != null))
+                            if (row.Cells[(int)TEMPLATE_PARCELS_GRID.BARCODE].Value != null || (row.Cells[(int)TEMPLATE_PARCELS_GRID.PARCEL_TYPE].Value != null && (row.Cells[(int)TEMPLATE_PARCELS_GRID.PARCEL_TYPE].Value.ToString() != "") || row.Cells[(int)TEMPLATE_PARCELS_GRID.WEIGHT].Value != null))
                             {
                                 var p = new srCXTWCF.OrderRequestParcel();
 
-                                p.Ref = (row.Cells[1].Value != null ? row.Cells[1].Value.ToString() : "");
+                                p.Ref = (row.Cells[(int)TEMPLATE_PARCELS_GRID.BARCODE].Value != null ? row.Cells[(int)TEMPLATE_PARCELS_GRID.BARCODE].Value.ToString() : "");
                                 // Maps the shown description back to its parcel type ID.
                                 // Array.Find returns null for a description not in parcelTypes,
                                 // and reading .ID then throws.
-                                p.ParcelType = (row.Cells[0].Value != null && row.Cells[0].Value.ToString().Length > 0 ? Array.Find<ParcelType>(HelperFunctions.parcelTypes.ToArray(), element => element.Description == row.Cells[0].Value.ToString()).ID : "");
+                                p.ParcelType = (row.Cells[(int)TEMPLATE_PARCELS_GRID.PARCEL_TYPE].Value != null && row.Cells[(int)TEMPLATE_PARCELS_GRID.PARCEL_TYPE].Value.ToString().Length > 0 ? Array.Find<ParcelType>(HelperFunctions.parcelTypes.ToArray(), element => element.Description == row.Cells[(int)TEMPLATE_PARCELS_GRID.PARCEL_TYPE].Value.ToString()).ID : "");
                                 // A row with no weight sends "0" rather than an empty string.
-                                p.Weight = (row.Cells[2].Value != null ? row.Cells[2].Value.ToString() : "0");
+                                p.Weight = (row.Cells[(int)TEMPLATE_PARCELS_GRID.WEIGHT].Value != null ? row.Cells[(int)TEMPLATE_PARCELS_GRID.WEIGHT].Value.ToString() : "0");
 
                                 // Dimensions are not entered on this form, so they are always sent
                                 // as zero.
@@ -457,19 +457,19 @@ namespace LordeVan.RapidShip
 
                 // The non-short-circuit & evaluates both sides, so e.ColumnIndex is read even when
                 // dgv is null.
-                if (dgv != null & e.ColumnIndex != 0)
+                if (dgv != null & e.ColumnIndex != (int)TEMPLATE_PARCELS_GRID.PARCEL_TYPE)
                 {
                     // Fills a blank parcel type only when a barcode or weight cell changes, never
                     // when the type cell itself changes.
-                    if (dgv.Rows[e.RowIndex].Cells[0].Value == null || String.IsNullOrWhiteSpace(dgv.Rows[e.RowIndex].Cells[0].Value.ToString()))
+                    if (dgv.Rows[e.RowIndex].Cells[(int)TEMPLATE_PARCELS_GRID.PARCEL_TYPE].Value == null || String.IsNullOrWhiteSpace(dgv.Rows[e.RowIndex].Cells[(int)TEMPLATE_PARCELS_GRID.PARCEL_TYPE].Value.ToString()))
                     {
-                        DataGridViewComboBoxCell cell = (DataGridViewComboBoxCell)dgv.Rows[e.RowIndex].Cells[0];
+                        DataGridViewComboBoxCell cell = (DataGridViewComboBoxCell)dgv.Rows[e.RowIndex].Cells[(int)TEMPLATE_PARCELS_GRID.PARCEL_TYPE];
 
                         if (e.RowIndex != 0)
                         {
                             // Copies the type from the row above. EditedFormattedValue is used
                             // first so a value still being edited there is picked up.
-                            DataGridViewComboBoxCell prevCell = (DataGridViewComboBoxCell)dgv.Rows[e.RowIndex - 1].Cells[0];
+                            DataGridViewComboBoxCell prevCell = (DataGridViewComboBoxCell)dgv.Rows[e.RowIndex - 1].Cells[(int)TEMPLATE_PARCELS_GRID.PARCEL_TYPE];
 
                             //check for edited value
                             cell.Value = (String.IsNullOrWhiteSpace(prevCell.EditedFormattedValue.ToString())) ? prevCell.Value : prevCell.EditedFormattedValue;
@@ -518,7 +518,7 @@ namespace LordeVan.RapidShip
             //If there are 1 or more cells in the row.
             if (dgv.Rows[dgv.Rows.Count - 1].Cells.Count > 1)
             {
-                DataGridViewComboBoxCell cell = (DataGridViewComboBoxCell)dgv.Rows[dgv.Rows.Count - 1].Cells[0];
+                DataGridViewComboBoxCell cell = (DataGridViewComboBoxCell)dgv.Rows[dgv.Rows.Count - 1].Cells[(int)TEMPLATE_PARCELS_GRID.PARCEL_TYPE];
 
                 // The type list is rebuilt from the selected customer so each row only offers
                 // types valid for that account.
@@ -743,7 +743,7 @@ namespace LordeVan.RapidShip
                 // cells; without this, the numeric filter would stay on other columns.
                 e.Control.KeyPress -= Numeric_KeyPress;
                 // Column 2 is weight, and only digits are allowed there.
-                if (dataGridView.CurrentCell.ColumnIndex == 2)
+                if (dataGridView.CurrentCell.ColumnIndex == (int)TEMPLATE_PARCELS_GRID.WEIGHT)
                 {
                     TextBox txtEditTextBox = e.Control as TextBox;
 
@@ -869,11 +869,11 @@ namespace LordeVan.RapidShip
                 {
                     if (!row.IsNewRow)
                     {
-                        if (row.Cells[1].Value == null || string.IsNullOrWhiteSpace(row.Cells[1].Value.ToString()))
+                        if (row.Cells[(int)TEMPLATE_PARCELS_GRID.BARCODE].Value == null || string.IsNullOrWhiteSpace(row.Cells[(int)TEMPLATE_PARCELS_GRID.BARCODE].Value.ToString()))
                         {
                             // Gives every real row without a barcode a generated one. The new-row
                             // placeholder is skipped so no extra row gets committed.
-                            row.Cells[1].Value = HelperFunctions.GenerateBarcode(CurrentProfile.CXTID.ToString());
+                            row.Cells[(int)TEMPLATE_PARCELS_GRID.BARCODE].Value = HelperFunctions.GenerateBarcode(CurrentProfile.CXTID.ToString());
                         }
                     }
                 }
@@ -902,9 +902,9 @@ namespace LordeVan.RapidShip
                 string parcelType;
                 // Rows.Count - 2 is the last real row, with the new-row placeholder last. The
                 // default parcel type is used when there is no real row or that row has no type.
-                if (dgParcels.Rows.Count == 1 || dgParcels.Rows[dgParcels.Rows.Count - 2].Cells[0].Value == null || string.IsNullOrWhiteSpace(dgParcels.Rows[dgParcels.Rows.Count - 2].Cells[0].Value.ToString()))
+                if (dgParcels.Rows.Count == 1 || dgParcels.Rows[dgParcels.Rows.Count - 2].Cells[(int)TEMPLATE_PARCELS_GRID.PARCEL_TYPE].Value == null || string.IsNullOrWhiteSpace(dgParcels.Rows[dgParcels.Rows.Count - 2].Cells[(int)TEMPLATE_PARCELS_GRID.PARCEL_TYPE].Value.ToString()))
                 {
-                    if (((DataGridViewComboBoxCell)dgParcels.Rows[0].Cells[0]).Items.Contains(Settings.Default.DefaultParcel))
+                    if (((DataGridViewComboBoxCell)dgParcels.Rows[0].Cells[(int)TEMPLATE_PARCELS_GRID.PARCEL_TYPE]).Items.Contains(Settings.Default.DefaultParcel))
                     {
                         parcelType = Settings.Default.DefaultParcel;
                     }
@@ -917,7 +917,7 @@ namespace LordeVan.RapidShip
                 }
                 else
                 {
-                    parcelType = dgParcels.Rows[dgParcels.Rows.Count - 2].Cells[0].Value.ToString();
+                    parcelType = dgParcels.Rows[dgParcels.Rows.Count - 2].Cells[(int)TEMPLATE_PARCELS_GRID.PARCEL_TYPE].Value.ToString();
                 }
 
                 DialogResult result = MessageBox.Show(string.Format("The number of parcel barcodes entered does not match the Total Parcels specified. Would you like to generate {0} random parcel barcodes with parcel type  {1} now?", fill, parcelType),
@@ -935,10 +935,10 @@ namespace LordeVan.RapidShip
                         row.Cells.Cast<DataGridViewCell>().ToList().ForEach(c => c.Value = null);
                         if (parcelType != PARCEL_TYPE_NONE)
                         {
-                            row.Cells[0].Value = parcelType;   //set defaulted parcel type
+                            row.Cells[(int)TEMPLATE_PARCELS_GRID.PARCEL_TYPE].Value = parcelType;   //set defaulted parcel type
                         }
 
-                        row.Cells[1].Value = HelperFunctions.GenerateBarcode(CurrentProfile.CXTID.ToString());    //generate randome identifier 
+                        row.Cells[(int)TEMPLATE_PARCELS_GRID.BARCODE].Value = HelperFunctions.GenerateBarcode(CurrentProfile.CXTID.ToString());    //generate randome identifier 
                         dgParcels.Rows.Add(row);
                     }
                 }
