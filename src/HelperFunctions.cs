@@ -329,7 +329,7 @@ namespace LordeVan.RapidShip
                     IEnumerable<XElement> update = xdUpdates.Descendants("barcodes").First().Descendants("barcode");
                     IEnumerable<XElement> master = xdMaster.Descendants("barcodes").First().Descendants("barcode");
 
-                    var sorted = update.Union(master).Distinct(new ClassComparer()).OrderBy(c => c.Attribute("name").Value);
+                    var sorted = update.Union(master).Distinct(new BarcodeNameComparer()).OrderBy(c => c.Attribute("name").Value);
 
                     using (StreamWriter sw = new StreamWriter(Path.Combine(LordeVan.RapidShip.Properties.Settings.Default.BarcodesXSLTDIR,
                         LordeVan.RapidShip.Properties.Settings.Default.BarcodesXSLTMaster), false))

@@ -429,7 +429,7 @@ namespace LordeVan.RapidShip
       this.clearForm.TabIndex = 5;
       this.clearForm.TabStop = false;
       this.clearForm.Click += new System.EventHandler(this.clearForm_Click);
-      this.clearForm.MouseHover += new System.EventHandler(this.pictureBox1_MouseHover);
+      this.clearForm.MouseHover += new System.EventHandler(this.clearForm_MouseHover);
       // 
       // label2
       // 

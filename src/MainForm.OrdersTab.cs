@@ -28,7 +28,7 @@ namespace LordeVan.RapidShip
     #region Address Database methods for Templates
     private void AssignTemplateAddressOrigin(string PointID)
     {
-      string CallingPath = "AssignAddressOrigin";
+      string CallingPath = "AssignTemplateAddressOrigin";
       try
       {
         Int32 PointIDNum;

@@ -820,7 +820,7 @@ namespace LordeVan.RapidShip
             }
         }
 
-        private void pictureBox1_MouseHover(object sender, EventArgs e)
+        private void clearForm_MouseHover(object sender, EventArgs e)
         {
             ToolTip tt = new ToolTip();
             tt.SetToolTip(clearForm, "Clear Form");

@@ -9,7 +9,7 @@ namespace LordeVan.RapidShip
     /// <summary>
     /// Compares barcode elements by their name attribute.
     /// </summary>
-    internal class ClassComparer : IEqualityComparer<XElement>
+    internal class BarcodeNameComparer : IEqualityComparer<XElement>
     {
         public bool Equals(XElement x, XElement y)
         {
