@@ -729,6 +729,12 @@ namespace LordeVan.RapidShip
                     cbOriginCountry.SelectedValue = (int)CurrentProfile.DefaultCountry;
                     cbDestinationCountry.SelectedValue = (int)CurrentProfile.DefaultCountry;
                     cbServiceType.SelectedIndex = -1;
+                    // The search boxes are emptied with the sides they filled, so the same saved
+                    // address can be chosen again.
+                    txtOriginSmartSearch.Text = "";
+                    txtDestinationSmartSearch.Text = "";
+                    currentOrigin = string.Empty;
+                    currentDestination = string.Empty;
                 }
                 else
                 {

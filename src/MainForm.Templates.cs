@@ -78,6 +78,11 @@ namespace LordeVan.RapidShip
             try
             {
                 HelperFunctions.ClearGroupBoxes(grpTemplateDestination, grpTemplateOrderInfo, grpTemplateOrigin);
+                // The search boxes go with the sides they filled, as on the order page.
+                txtTemplateOriginSmartSearch.Text = "";
+                txtTemplateDestinationSmartSearch.Text = "";
+                currentTemplateOrigin = string.Empty;
+                currentTemplateDestination = string.Empty;
                 this.dtpTemplateReadyForPickup.Format = DateTimePickerFormat.Custom;
                 this.dtpTemplateReadyForPickup.CustomFormat = " ";
             }
@@ -189,6 +194,8 @@ namespace LordeVan.RapidShip
                 //Clean up text
                 txtOriginSmartSearch.Text = "";
                 txtDestinationSmartSearch.Text = "";
+                currentOrigin = string.Empty;
+                currentDestination = string.Empty;
 
                 // origin data
                 cbOriginCountry.Text = template.Origin.Address.Country;
@@ -255,6 +262,8 @@ namespace LordeVan.RapidShip
             // Clean up the smart search boxes
             txtTemplateOriginSmartSearch.Text = "";
             txtTemplateDestinationSmartSearch.Text = "";
+            currentTemplateOrigin = string.Empty;
+            currentTemplateDestination = string.Empty;
 
             // set the templates form
             txtTemplateOriginName.Text = template.Origin.Address.AddressTitle;

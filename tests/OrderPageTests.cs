@@ -45,6 +45,12 @@ namespace LordeVan.RapidShip.Tests
 
                 Assert.Equal(name + ",Canada,A,Canada,B,Canada,B", Texts(form, "txtOriginName", "cbOriginCountry", "txtOriginRemarks", "cbDestinationCountry", "txtDestinationRemarks",
                     "cbTemplateOriginCountry", "txtTemplateDestinationRemarks"));
+
+                // A cleared side takes the same address again.
+                typeof(MainForm).GetMethod("ClearOrderFormData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { true });
+                boxes[0].Text = entry;
+                Raise(boxes[0], "OnKeyDown", new KeyEventArgs(Keys.Return));
+                Assert.Equal(name, Texts(form, "txtOriginName"));
             }
         }
 
