@@ -574,19 +574,24 @@ namespace LordeVan.RapidShip
                 this.cbTemplateBillingGroup.Enabled = true;
 
                 // Removing the key filter lets the user type free text into the dropdown when the
-                // account does not validate references.
-                if (!selectedAccount.ValidateReferences)
+                // account does not validate references; an account that does gets it back. It is
+                // taken off first, so it is never attached twice.
+                cbReference1.KeyPress -= cbDropdown_KeyPress;
+                cbTemplateReference1.KeyPress -= cbDropdown_KeyPress;
+                if (selectedAccount.ValidateReferences)
                 {
-                    cbReference1.KeyPress -= cbDropdown_KeyPress;
-                    cbTemplateReference1.KeyPress -= cbDropdown_KeyPress;
+                    cbReference1.KeyPress += cbDropdown_KeyPress;
+                    cbTemplateReference1.KeyPress += cbDropdown_KeyPress;
                 }
 
 
                 // The same rule applies to billing groups when the account does not validate them.
-                if (!selectedAccount.ValidateBillingGroup)
+                cbBillingGroup.KeyPress -= cbDropdown_KeyPress;
+                cbTemplateBillingGroup.KeyPress -= cbDropdown_KeyPress;
+                if (selectedAccount.ValidateBillingGroup)
                 {
-                    cbBillingGroup.KeyPress -= cbDropdown_KeyPress;
-                    cbTemplateBillingGroup.KeyPress -= cbDropdown_KeyPress;
+                    cbBillingGroup.KeyPress += cbDropdown_KeyPress;
+                    cbTemplateBillingGroup.KeyPress += cbDropdown_KeyPress;
                 }
 
                 //If we're dealing with a form that has a fixed order request, we'll fill the Reference1 and

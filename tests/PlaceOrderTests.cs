@@ -215,6 +215,12 @@ namespace LordeVan.RapidShip.Tests
                 Assert.Equal(new[] { "Envelope", "Box", "Tube" }, type.Items.Cast<string>());
                 Assert.Contains(reference, required);
                 Assert.Equal("TOR-77", reference.Text);
+
+                // The validating account's references take only their list's entries.
+                KeyPressEventArgs key = new KeyPressEventArgs('Z');
+                typeof(Control).GetMethod("OnKeyPress", PRIVATE).Invoke(reference, new object[] { key });
+                reference.DroppedDown = false;
+                Assert.True(key.Handled);
             }
         }
 
