@@ -128,6 +128,7 @@ namespace LordeVan.RapidShip.Tests
             }) { IsBackground = true }.Start();
             CXTWCFClient client = HelperFunctions.syradexWcfClient;
             object retries = Settings.Default["ServerRetryCount"];
+            System.Threading.SynchronizationContext threadContext = System.Threading.SynchronizationContext.Current;
             try
             {
                 HelperFunctions.syradexWcfClient = ClientAt("http://localhost:8089/soap");
@@ -136,11 +137,16 @@ namespace LordeVan.RapidShip.Tests
 
                 Settings.Default["ServerRetryCount"] = 0;
                 HelperFunctions.syradexWcfClient = ClientAt("http://localhost:81/soap");
+                // A call that fails without a reply leaves the calling thread's context as it was.
+                System.Threading.SynchronizationContext context = new System.Threading.SynchronizationContext();
+                System.Threading.SynchronizationContext.SetSynchronizationContext(context);
                 Assert.Throws<EndpointNotFoundException>(() => server.Session.PlaceOrder(new OrderRequest { CustID = "5001" }));
+                Assert.Same(context, System.Threading.SynchronizationContext.Current);
             }
             finally
             {
                 Settings.Default["ServerRetryCount"] = retries;
+                System.Threading.SynchronizationContext.SetSynchronizationContext(threadContext);
                 HelperFunctions.syradexWcfClient = client;
                 listener.Close();
             }
